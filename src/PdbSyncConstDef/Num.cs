@@ -1,0 +1,4 @@
+namespace PdbSyncConstDef {
+    public class Num {
+    }
+}
